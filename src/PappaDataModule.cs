@@ -126,11 +126,10 @@ namespace Lormebex.Pappa
 				render.Write("Parametry biochemiczne surowicy matki");
 				render.Font(Render.DefaultFont);
 			}
-			// The sample-date and maternal-details sentence is printed only when a checked analyte
-			// has radio option 3 selected. With the default radio value of 2 this block is
-			// skipped.
-			if( (GetBool(CHECKPAPPA) && GetInt(RADIO_PAPPA) == 3) 
-				|| (GetBool(CHECHHCG) && GetInt(RADIO_HCG) == 3))
+			// The sample-date and maternal-details sentence is printed while a checked analyte is
+			// entered in IU/l (radio option 2), as the panel enables those details.
+			if( (GetBool(CHECKPAPPA) && GetInt(RADIO_PAPPA) == 2) 
+				|| (GetBool(CHECHHCG) && GetInt(RADIO_HCG) == 2))
 			{
 				render.Write("Data pobrania próbek: "+GetDateTime(DATE_ANALYSIS).ToShortDateString());
 				int id_ethnik = GetInt(MATERNAL_ETHNIC);
@@ -158,10 +157,11 @@ namespace Lormebex.Pappa
 				else render.Write("kolejny poród, ");
 				if((matType|0x4) == matType) render.Write("zapłodnienie IVF.");
 				else render.Write("zapłodnienie spontaniczne.");
-				// Analyser index 1 and index 0 each print a device name; any other index prints
+				// Analyser indexes 0 to 2 match the combo box order; any other index prints
 				// nothing.
 				if( GetInt(ANALYSIS_DEVICE) == 1 ) render.Write(" Analizator Delfia Xpress.");
 				else if( GetInt(ANALYSIS_DEVICE) == 0 ) render.Write(" Analizator BRAHMS Kryptor.");
+				else if( GetInt(ANALYSIS_DEVICE) == 2 ) render.Write(" Analizator Roche.");
 			}
 
 			if(GetBool(CHECKPAPPA))
@@ -169,8 +169,7 @@ namespace Lormebex.Pappa
 				render.Write("PAPPA-A: ");
 				int radioType = GetInt(RADIO_PAPPA);
 				// Radio option 2 prints the lab value with its MoM in parentheses and option 1
-				// prints the MoM alone. Option 3 prints no value here, only the maternal details
-				// block above.
+				// prints the MoM alone.
 				if(radioType == 2)
 					render.Write( GetDouble(PAPPA_UmLKEY).ToString(INV)+" IU/l ("+GetDouble(PAPPA_MOMKEY).ToString(INV)+" MoM)");
 				else if(radioType == 1)
@@ -194,11 +193,13 @@ namespace Lormebex.Pappa
 			{
 				render.Write("Ryzyko lab. T21/T18/T13: "+GetDouble(HCG_LRT21KEY).ToString(INV)+"/"+GetDouble(HCG_LRT18KEY).ToString(INV)+"/"+GetDouble(HCG_LRT13KEY).ToString(INV));
 			}
-			// The closing period is written even when no section is checked, so an empty module
-			// still adds "." and a new line.
-			render.Write(".");
+			// The closing period and new line end the paragraph, so only when a section is checked.
+			if(GetBool(CHECKPAPPA) || GetBool(CHECHHCG) || GetBool(CHECKLR))
+			{
+				render.Write(".");
 
-			render.NewLine();
+				render.NewLine();
+			}
 			return render;
 		}
 	}
