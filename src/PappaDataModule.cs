@@ -37,22 +37,22 @@ namespace Lormebex.Pappa
 			base.Initialize();
 
 			this[DATE_ANALYSIS] = DateTime.Now;
-			this[PAPPA_MOMKEY] = (double)0.0;
-			this[HCG_MOMKEY]  = (double)0.0;
-			this[PAPPA_UmLKEY] = (double)0.0;
-			this[HCG_UmLKEY]  = (double)0.0;
+			this[PAPPA_MOMKEY] = 0.0d;
+			this[HCG_MOMKEY]  = 0.0d;
+			this[PAPPA_UmLKEY] = 0.0d;
+			this[HCG_UmLKEY]  = 0.0d;
 			// Likelihood ratios start at 1.0, the neutral ratio, while the concentrations and MoM
 			// values start at 0.
-			this[HCG_LRT21KEY]  = (double)1.0;
-			this[HCG_LRT18KEY]  = (double)1.0;
-			this[HCG_LRT13KEY]  = (double)1.0;
-			this[ANALYSIS_DEVICE]  = (int)0;
+			this[HCG_LRT21KEY]  = 1.0d;
+			this[HCG_LRT18KEY]  = 1.0d;
+			this[HCG_LRT13KEY]  = 1.0d;
+			this[ANALYSIS_DEVICE]  = 0;
 
-			this[CHECKPAPPA]    = (bool)false;
-			this[CHECHHCG]   = (bool)false;
-			this[CHECKLR]    = (bool)false;
-			this[RADIO_PAPPA]    = (int)2;
-			this[RADIO_HCG]    = (int)2;
+			this[CHECKPAPPA]    = false;
+			this[CHECHHCG]   = false;
+			this[CHECKLR]    = false;
+			this[RADIO_PAPPA]    = 2;
+			this[RADIO_HCG]    = 2;
 			
 			this[MATERNAL_WEIGHT] = 0.0d;
 			this[MATERNAL_CHECK] = 0;
