@@ -130,7 +130,7 @@ namespace Lormebex.Pappa
         /// <summary>
         /// Shared by lrT21, lrT18 and lrT13. Only the ready-made risk mode reacts to them.
         /// </summary>
-        private void hcglabT21_TextChanged(object sender, System.EventArgs e)
+        private void lrT21_TextChanged(object sender, System.EventArgs e)
         {
             if (checkBoxLR.Checked) callChangeState();
         }
@@ -144,7 +144,7 @@ namespace Lormebex.Pappa
             if (radioButtonUlPappa.Checked) callChangeState();
         }
 
-        private void pappaMom_TextChanged_1(object sender, System.EventArgs e)
+        private void pappaMom_TextChanged(object sender, System.EventArgs e)
         {
             if (radioButtonMoMPappa.Checked) callChangeState();
         }

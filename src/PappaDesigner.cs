@@ -241,7 +241,7 @@ namespace Lormebex.Pappa {
             this.lrT13.TabIndex = 2;
             this.lrT13.Text = "0";
             this.lrT13.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.lrT13.TextChanged += new System.EventHandler(this.hcglabT21_TextChanged);
+            this.lrT13.TextChanged += new System.EventHandler(this.lrT21_TextChanged);
             // 
             // label11
             // 
@@ -265,7 +265,7 @@ namespace Lormebex.Pappa {
             this.lrT21.TabIndex = 0;
             this.lrT21.Text = "0";
             this.lrT21.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.lrT21.TextChanged += new System.EventHandler(this.hcglabT21_TextChanged);
+            this.lrT21.TextChanged += new System.EventHandler(this.lrT21_TextChanged);
             // 
             // lrT18
             // 
@@ -280,7 +280,7 @@ namespace Lormebex.Pappa {
             this.lrT18.TabIndex = 1;
             this.lrT18.Text = "0";
             this.lrT18.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.lrT18.TextChanged += new System.EventHandler(this.hcglabT21_TextChanged);
+            this.lrT18.TextChanged += new System.EventHandler(this.lrT21_TextChanged);
             // 
             // label16
             // 
@@ -644,7 +644,7 @@ namespace Lormebex.Pappa {
             this.pappaMom.TabIndex = 4;
             this.pappaMom.Text = "0";
             this.pappaMom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.pappaMom.TextChanged += new System.EventHandler(this.pappaMom_TextChanged_1);
+            this.pappaMom.TextChanged += new System.EventHandler(this.pappaMom_TextChanged);
             // 
             // Pappa
             // 
